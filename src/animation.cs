@@ -7,7 +7,7 @@ public class animation : MonoBehaviour {
     /// Writes theValue to the Unity console after a fixed prefix.
     /// </summary>
     public virtual void PrintFloat ( float  theValue  ){
-	Debug.Log(("PrintFloat is called with a value of " + theValue));
+	Debug.Log("PrintFloat is called with a value of " + theValue);
 }
 
 	public virtual void Main() {
