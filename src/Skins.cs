@@ -51,7 +51,4 @@ public GameObject five;
 			 five.renderer.enabled = true;
 			}
 	}
-
-	public virtual void Main() {
-	}
 }

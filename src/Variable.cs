@@ -23,7 +23,4 @@ public static int Five = 1;
 	public virtual void Update() {
 	
 	}
-
-	public virtual void Main() {
-	}
 }

@@ -9,7 +9,4 @@ public class animation : MonoBehaviour {
     public virtual void PrintFloat ( float  theValue  ){
 	Debug.Log("PrintFloat is called with a value of " + theValue);
 }
-
-	public virtual void Main() {
-	}
 }

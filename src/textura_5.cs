@@ -24,7 +24,4 @@ public virtual void Update () {
 		gameObject.renderer.material.mainTexture = three;
 	}
 }
-
-	public virtual void Main() {
-	}
 }
